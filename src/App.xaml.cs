@@ -1,0 +1,19 @@
+namespace DockingDemo
+{
+    using System.Windows;
+
+    /// <summary>
+    /// Interaction logic for App.xaml
+    /// </summary>
+    public partial class App : Application
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="App" /> class.
+        /// </summary>
+        public App()
+        {
+            // Loads App.xaml, including StartupUri, which opens Window1 at launch.
+            this.InitializeComponent();
+        }
+    }
+}
