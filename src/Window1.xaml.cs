@@ -15,7 +15,7 @@ namespace DockingDemo
             try
             {
                 InitializeComponent();
-                EventsLog();
+                AttachEvents();
                 this.MouseDown += new MouseButtonEventHandler(Window_MouseDown);
             }
             catch (Exception ex)
@@ -32,7 +32,7 @@ namespace DockingDemo
                 base.DragMove();
             }
         }
-        public void EventsLog()
+        public void AttachEvents()
         {
             DockingManager.Loaded += new RoutedEventHandler(DockingManager_Loaded);
         }
@@ -43,11 +43,11 @@ namespace DockingDemo
         private void window1_Loaded(object sender, RoutedEventArgs e)
         {
         }
-        private void Button_Click(object sender, RoutedEventArgs e)
+        private void CloseButton_Click(object sender, RoutedEventArgs e)
         {
             this.Close();
         }
-        private void MinizeButtonClick(object sender, RoutedEventArgs e)
+        private void MinimizeButtonClick(object sender, RoutedEventArgs e)
         {
             this.WindowState = WindowState.Minimized;
         }
