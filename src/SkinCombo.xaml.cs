@@ -29,7 +29,7 @@ namespace DockingDemo
             // other is created; skins go there.
             if (Application.Current.Windows.Count > 0)
             {
-                Window window = Application.Current.Windows[0] as Window;
+                Window window = Application.Current.Windows[0];
 
                 ComboBoxAdv combo = sender as ComboBoxAdv;
                 if (combo != null)

@@ -1,6 +1,5 @@
 using System;
 using System.Windows;
-using System.Windows.Controls;
 using System.Windows.Input;
 using Syncfusion.Windows.Tools.Controls;
 
@@ -29,7 +28,7 @@ namespace DockingDemo
             {
                 // WindowStyle is None, so there is no title bar; a left press anywhere drags the
                 // window.
-                base.DragMove();
+                this.DragMove();
             }
         }
         public void AttachEvents()
@@ -38,7 +37,6 @@ namespace DockingDemo
         }
         void DockingManager_Loaded(object sender, RoutedEventArgs e)
         {
-            MenuItem item = sender as MenuItem;
         }
         private void window1_Loaded(object sender, RoutedEventArgs e)
         {
